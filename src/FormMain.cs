@@ -91,6 +91,7 @@ namespace AlcoholTest035A
                 Controls.Add(menuControl);
                 Controls.Add(groupBoxMain);
                 Controls.Add(toolBar);
+                groupBoxMain.BringToFront();
                 ListViewControl.BringToFront();
             }
 
@@ -439,6 +440,7 @@ namespace AlcoholTest035A
 
         private void FormMain_Load(object sender, EventArgs e)
         {
+            timerTime.Start();
             {
                 var path = DefaultConfig.CommonConfig.MiniIconName;
                 if (System.IO.File.Exists(path))

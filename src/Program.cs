@@ -24,7 +24,7 @@ namespace AlcoholTest035A
             }
             catch (System.Exception ex)
             {
-                var logpath = Application.StartupPath + "\\Error.log";
+                var logpath = Path.Combine(Application.StartupPath, "Error.log");
 
                 if (File.Exists(logpath))
                 {

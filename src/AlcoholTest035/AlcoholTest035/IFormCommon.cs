@@ -1,7 +1,7 @@
 using AlcoholTest035A.Model;
 using System;
 
-namespace AlcoholTest035A
+namespace AlcoholTest035A.Controler
 {
     public interface IFormCommon
     {

@@ -59,7 +59,7 @@ namespace AlcoholTest035A.Controler
                     string picPath = newPath;
                     if (saveFlag)//additional operation
                     {
-                        newPath = string.Format("{0}\\{1}\\{2:yyyy-MM-dd}\\", Model.Config.Path, formMainCommmon.DeviceInfo.DeviceNum, DateTime.Now);
+                        newPath = Path.Combine(Model.Config.Path, formMainCommmon.DeviceInfo.DeviceNum, DateTime.Now.ToString("yyyy-MM-dd")) + Path.DirectorySeparatorChar;
                         if (!Directory.Exists(newPath))
                         {
                             Directory.CreateDirectory(newPath);
@@ -71,7 +71,7 @@ namespace AlcoholTest035A.Controler
                         }
 
                         //保存照片
-                        picPath = string.Format("{0}{1}\\", newPath, "DCMI");
+                        picPath = Path.Combine(newPath, "DCMI") + Path.DirectorySeparatorChar;
                         if (!Directory.Exists(picPath))
                         {
                             Directory.CreateDirectory(picPath);
@@ -289,7 +289,7 @@ namespace AlcoholTest035A.Controler
         /// </summary>
         public bool ClearRecords(DriveInfo dif)
         {
-            return DeleateAllFile(dif.RootDirectory.FullName + "RECORD") && DeleateAllFile(dif.RootDirectory.FullName + "DCMI");
+            return DeleateAllFile(Path.Combine(dif.RootDirectory.FullName, "RECORD")) && DeleateAllFile(Path.Combine(dif.RootDirectory.FullName, "DCMI"));
         }
         private bool DeleateAllFile(string path)
         {
@@ -317,9 +317,9 @@ namespace AlcoholTest035A.Controler
         /// </summary>
         public bool ReadConfig(DriveInfo dr, out alco_cfg alco_cfg, out alco_vr alco_vr, out alco_data al_da)
         {
-            var cfgFile_alcoCfg = dr.RootDirectory.FullName + "AlcoCfg_4.dat";
-            var cfgFile_alcoVR = dr.RootDirectory.FullName + "AlcoVR.dat";
-            var cfgFile_alcoCal = dr.RootDirectory.FullName+"AlcoCal.dat";
+            var cfgFile_alcoCfg = Path.Combine(dr.RootDirectory.FullName, "AlcoCfg_4.dat");
+            var cfgFile_alcoVR = Path.Combine(dr.RootDirectory.FullName, "AlcoVR.dat");
+            var cfgFile_alcoCal = Path.Combine(dr.RootDirectory.FullName, "AlcoCal.dat");
             alco_vr = null;
             al_da = null;
             alco_cfg = null;
@@ -350,8 +350,8 @@ namespace AlcoholTest035A.Controler
         /// </summary>
         public bool WriteConfig(DriveInfo dr, alco_cfg alco_cfg, alco_vr alco_vr)
         {
-            var cfgFile_alcoCfg = dr.RootDirectory.FullName + "AlcoCfg_4.dat";
-            var cfgFile_alcoVR = dr.RootDirectory.FullName + "AlcoVR.dat";
+            var cfgFile_alcoCfg = Path.Combine(dr.RootDirectory.FullName, "AlcoCfg_4.dat");
+            var cfgFile_alcoVR = Path.Combine(dr.RootDirectory.FullName, "AlcoVR.dat");
             try
             {
                 if (formMainCommmon.DefaultConfig.CommonConfig.PasswordMaxLen==4)
@@ -404,12 +404,12 @@ namespace AlcoholTest035A.Controler
                 .Where(//获取所有的文件夹信息记录
                     di =>
                     {
-                        if (di.DriveType == DriveType.Removable)
+                        if (di.DriveType == DriveType.Removable || di.Name == formMainCommmon.DefaultConfig.CommonConfig.CardDrive)
                         {
                             var list = new List<string>(type == typeof(Directory) ? Directory.GetDirectories(di.RootDirectory.FullName) : Directory.GetFiles(di.RootDirectory.FullName));
                             foreach (var fileName in fileNames)
                             {
-                                if (!list.Contains(di.RootDirectory.FullName + fileName))
+                                if (!list.Contains(Path.Combine(di.RootDirectory.FullName, fileName)))
                                 {
                                     return false;
                                 }
