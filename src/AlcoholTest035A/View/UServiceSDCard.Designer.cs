@@ -554,7 +554,7 @@ namespace AlcoholTest035A.View
             this.textBoxService.Name = "textBoxService";
             this.textBoxService.ReadOnly = true;
             this.textBoxService.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.textBoxService.Size = new System.Drawing.Size(940, 110);
+            this.textBoxService.Size = new System.Drawing.Size(940, 75);
             this.textBoxService.TabIndex = 1;
             // 
             // panelButton
