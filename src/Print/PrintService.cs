@@ -116,7 +116,7 @@ namespace AlcoholTest035A.Print
             {
                 if (control.GetType() == typeof(Label))
                 {
-                    e.Graphics.DrawString(control.Text, control.Font, blackBrush, (float)(control.Location.X / XPixPerX), (float)(control.Location.Y / YPixPerX));
+                    DrawStringAt(e.Graphics, control.Text, control.Font, blackBrush, (float)(control.Location.X / XPixPerX), (float)(control.Location.Y / YPixPerX));
                 }
                 else if (control.GetType() == typeof(TextBox))
                 {
@@ -124,7 +124,7 @@ namespace AlcoholTest035A.Print
                     if (control.Text != "" && control.Text != null)
                     {
                         double h = Convert.ToDouble((control.Height - control.Font.Height) / 2);
-                        e.Graphics.DrawString(control.Text, control.Font, blackBrush, (float)((control.Location.X + h) / XPixPerX), (float)((control.Location.Y + h) / YPixPerX));
+                        DrawStringAt(e.Graphics, control.Text, control.Font, blackBrush, (float)((control.Location.X + h) / XPixPerX), (float)((control.Location.Y + h) / YPixPerX));
                     }
                 }
                 else if (control.GetType() == typeof(PictureBox))
@@ -162,7 +162,7 @@ namespace AlcoholTest035A.Print
                             {
                                 SizeF strSize = g.MeasureString(subItem.Text, control.Font);
 
-                                e.Graphics.DrawString(subItem.Text,
+                                DrawStringAt(e.Graphics, subItem.Text,
                                     control.Font,
                                     blackBrush,
                                     (float)((listView.Location.X + sumW + (listView.Columns[m].Width - strSize.Width) / 2) / XPixPerX),
@@ -178,7 +178,7 @@ namespace AlcoholTest035A.Print
                         foreach (ColumnHeader columnH in listView.Columns)
                         {
                             SizeF strSize = g.MeasureString(columnH.Text, control.Font);
-                            e.Graphics.DrawString(columnH.Text,
+                            DrawStringAt(e.Graphics, columnH.Text,
                                control.Font,
                              blackBrush,
                               (float)((listView.Location.X + n + (columnH.Width - strSize.Width) / 2) / XPixPerX),
@@ -196,6 +196,14 @@ namespace AlcoholTest035A.Print
                     }
                 }
             }
+        }
+        // libgdiplus (Mono) places a string at (x, y) in device units whatever the PageUnit, but it follows the transform
+        private static void DrawStringAt(Graphics g, string text, Font font, Brush brush, float x, float y)
+        {
+            System.Drawing.Drawing2D.GraphicsState state = g.Save();
+            g.TranslateTransform(x, y);
+            g.DrawString(text, font, brush, 0, 0);
+            g.Restore(state);
         }
         internal void ControlsLanguageInit()
         {
