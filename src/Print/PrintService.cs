@@ -116,7 +116,7 @@ namespace AlcoholTest035A.Print
             {
                 if (control.GetType() == typeof(Label))
                 {
-                    DrawStringAt(e.Graphics, control.Text, control.Font, blackBrush, (float)(control.Location.X / XPixPerX), (float)(control.Location.Y / YPixPerX));
+                    e.Graphics.DrawStringAt(control.Text, control.Font, blackBrush, (float)(control.Location.X / XPixPerX), (float)(control.Location.Y / YPixPerX));
                 }
                 else if (control.GetType() == typeof(TextBox))
                 {
@@ -124,7 +124,7 @@ namespace AlcoholTest035A.Print
                     if (control.Text != "" && control.Text != null)
                     {
                         double h = Convert.ToDouble((control.Height - control.Font.Height) / 2);
-                        DrawStringAt(e.Graphics, control.Text, control.Font, blackBrush, (float)((control.Location.X + h) / XPixPerX), (float)((control.Location.Y + h) / YPixPerX));
+                        e.Graphics.DrawStringAt(control.Text, control.Font, blackBrush, (float)((control.Location.X + h) / XPixPerX), (float)((control.Location.Y + h) / YPixPerX));
                     }
                 }
                 else if (control.GetType() == typeof(PictureBox))
@@ -162,7 +162,7 @@ namespace AlcoholTest035A.Print
                             {
                                 SizeF strSize = g.MeasureString(subItem.Text, control.Font);
 
-                                DrawStringAt(e.Graphics, subItem.Text,
+                                e.Graphics.DrawStringAt(subItem.Text,
                                     control.Font,
                                     blackBrush,
                                     (float)((listView.Location.X + sumW + (listView.Columns[m].Width - strSize.Width) / 2) / XPixPerX),
@@ -178,7 +178,7 @@ namespace AlcoholTest035A.Print
                         foreach (ColumnHeader columnH in listView.Columns)
                         {
                             SizeF strSize = g.MeasureString(columnH.Text, control.Font);
-                            DrawStringAt(e.Graphics, columnH.Text,
+                            e.Graphics.DrawStringAt(columnH.Text,
                                control.Font,
                              blackBrush,
                               (float)((listView.Location.X + n + (columnH.Width - strSize.Width) / 2) / XPixPerX),
@@ -196,14 +196,6 @@ namespace AlcoholTest035A.Print
                     }
                 }
             }
-        }
-        // libgdiplus (Mono) places a string at (x, y) in device units whatever the PageUnit, but it follows the transform
-        private static void DrawStringAt(Graphics g, string text, Font font, Brush brush, float x, float y)
-        {
-            System.Drawing.Drawing2D.GraphicsState state = g.Save();
-            g.TranslateTransform(x, y);
-            g.DrawString(text, font, brush, 0, 0);
-            g.Restore(state);
         }
         internal void ControlsLanguageInit()
         {

@@ -94,12 +94,12 @@ namespace AlcoholTest035A.Print {
             e.Graphics.PageUnit = System.Drawing.GraphicsUnit.Millimeter;
             foreach (System.Windows.Forms.Control control in PanelPrintMain.Controls) {
                 if (control.GetType() == typeof(System.Windows.Forms.Label) && control.Name != labelPrintRemarks.Name && control.Name != labelPrintSignature.Name) {
-                    DrawStringAt(e.Graphics, control.Text, control.Font, blackBrush, (float)(control.Location.X / scaleX), (float)(control.Location.Y / scaleY));
+                    e.Graphics.DrawStringAt(control.Text, control.Font, blackBrush, (float)(control.Location.X / scaleX), (float)(control.Location.Y / scaleY));
                 } else if (control.GetType() == typeof(System.Windows.Forms.TextBox) && control.Name != textBoxPrintRemarks.Name && control.Name != textBoxPrintSignature.Name) {
                     e.Graphics.DrawRectangle(pen, (float)(control.Location.X / scaleX), (float)(control.Location.Y / scaleY), (float)(control.Width / scaleX), (float)(control.Height / scaleY));
                     if (control.Text != "" && control.Text != null) {
                         double offset = (control.Height - control.Font.Height) / 2;
-                        DrawStringAt(e.Graphics, control.Text, control.Font, blackBrush, (float)((control.Location.X + offset) / scaleX), (float)((control.Location.Y + offset) / scaleY));
+                        e.Graphics.DrawStringAt(control.Text, control.Font, blackBrush, (float)((control.Location.X + offset) / scaleX), (float)((control.Location.Y + offset) / scaleY));
                     }
                 }
             }
@@ -163,20 +163,13 @@ namespace AlcoholTest035A.Print {
                     int columnIndex = 0;
                     foreach (System.Windows.Forms.ListViewItem.ListViewSubItem subItem in listView.Items[index].SubItems) {
                         System.Drawing.SizeF textSize = measureGraphics.MeasureString(subItem.Text, control.Font);
-                        DrawStringAt(e.Graphics, subItem.Text, control.Font, blackBrush, (float)((offsetX + (listView.Columns[columnIndex].Width - textSize.Width) / 2f + startX) / scaleX), (float)(((listView.Items[0].Bounds.Height - control.Font.Height) / 2 + currentY) / scaleY));
+                        e.Graphics.DrawStringAt(subItem.Text, control.Font, blackBrush, (float)((offsetX + (listView.Columns[columnIndex].Width - textSize.Width) / 2f + startX) / scaleX), (float)(((listView.Items[0].Bounds.Height - control.Font.Height) / 2 + currentY) / scaleY));
                         offsetX += listView.Columns[columnIndex].Width;
                         columnIndex++;
                     }
                     currentY += listView.Items[0].Bounds.Height;
                 }
             }
-        }
-        // libgdiplus (Mono) places a string at (x, y) in device units whatever the PageUnit, but it follows the transform
-        private static void DrawStringAt(System.Drawing.Graphics graphics, string text, System.Drawing.Font font, System.Drawing.Brush brush, float x, float y) {
-            System.Drawing.Drawing2D.GraphicsState state = graphics.Save();
-            graphics.TranslateTransform(x, y);
-            graphics.DrawString(text, font, brush, 0f, 0f);
-            graphics.Restore(state);
         }
         private void DrawListViewHead(float tempX, float tempY, System.Drawing.Graphics graphics, System.Drawing.SolidBrush sbBlack, System.Drawing.Pen pen, System.Drawing.Printing.PrintPageEventArgs e, double scaleX, double scaleY, float itemCount) {
             System.Windows.Forms.PictureBox picture = pictureBox1;
@@ -187,14 +180,14 @@ namespace AlcoholTest035A.Print {
             e.Graphics.DrawRectangle(pen, (float)(tempX / scaleX), (float)(tempY / scaleY), (float)(listViewMeasurementResult.Items[0].Bounds.Width / scaleX), (float)(listViewMeasurementResult.Items[0].Bounds.Height / scaleY));
             foreach (System.Windows.Forms.ColumnHeader column in listViewMeasurementResult.Columns) {
                 System.Drawing.SizeF textSize = graphics.MeasureString(column.Text, listViewMeasurementResult.Font);
-                DrawStringAt(e.Graphics, column.Text, listViewMeasurementResult.Font, sbBlack, (float)((tempX + offsetX + (column.Width - textSize.Width) / 2f) / scaleX), (float)((tempY + (listViewMeasurementResult.Items[0].Bounds.Height - listViewMeasurementResult.Font.Height) / 2) / scaleY));
+                e.Graphics.DrawStringAt(column.Text, listViewMeasurementResult.Font, sbBlack, (float)((tempX + offsetX + (column.Width - textSize.Width) / 2f) / scaleX), (float)((tempY + (listViewMeasurementResult.Items[0].Bounds.Height - listViewMeasurementResult.Font.Height) / 2) / scaleY));
                 offsetX += column.Width;
                 e.Graphics.DrawLine(pen, (float)((tempX + offsetX) / scaleX), (float)(tempY / scaleY), (float)((tempX + offsetX) / scaleX), (float)((itemCount * listViewMeasurementResult.Items[0].Bounds.Height + tempY) / scaleY));
             }
             e.Graphics.DrawRectangle(pen, (float)(textBoxPrintRemarks.Location.X / scaleX), (float)(textBoxPrintRemarks.Location.Y / scaleY), (float)(textBoxPrintRemarks.Size.Width / scaleX), (float)(textBoxPrintRemarks.Size.Height / scaleY));
             e.Graphics.DrawRectangle(pen, (float)(textBoxPrintSignature.Location.X / scaleX), (float)(textBoxPrintSignature.Location.Y / scaleY), (float)(textBoxPrintSignature.Size.Width / scaleX), (float)(textBoxPrintSignature.Size.Height / scaleY));
-            DrawStringAt(e.Graphics, labelPrintSignature.Text, labelPrintSignature.Font, sbBlack, (float)(labelPrintSignature.Bounds.X / scaleX), (float)(labelPrintSignature.Bounds.Y / scaleY));
-            DrawStringAt(e.Graphics, labelPrintRemarks.Text, labelPrintRemarks.Font, sbBlack, (float)(labelPrintRemarks.Bounds.X / scaleX), (float)(labelPrintRemarks.Bounds.Y / scaleY));
+            e.Graphics.DrawStringAt(labelPrintSignature.Text, labelPrintSignature.Font, sbBlack, (float)(labelPrintSignature.Bounds.X / scaleX), (float)(labelPrintSignature.Bounds.Y / scaleY));
+            e.Graphics.DrawStringAt(labelPrintRemarks.Text, labelPrintRemarks.Font, sbBlack, (float)(labelPrintRemarks.Bounds.X / scaleX), (float)(labelPrintRemarks.Bounds.Y / scaleY));
         }
         internal void ControlsLanguageInit() {
             foreach (System.Windows.Forms.Control control in PanelPrintMain.Controls) {

@@ -114,7 +114,7 @@ namespace AlcoholTest035A.Print {
                     if (c.GetType() == typeof(Label)
                         && c.Name != labelPrintRemarks.Name
                         && c.Name != labelPrintSignature.Name) {
-                        DrawStringAt(e.Graphics, c.Text, c.Font, sbBlack, (float)((c.Location.X) / printToPoint), (float)((c.Location.Y) / printToPoint1));
+                        e.Graphics.DrawStringAt(c.Text, c.Font, sbBlack, (float)((c.Location.X) / printToPoint), (float)((c.Location.Y) / printToPoint1));
                     } else if (c.GetType() == typeof(TextBox)
                     && c.Name != textBoxPrintRemarks.Name
                     && c.Name != textBoxPrintSignature.Name) {
@@ -124,7 +124,7 @@ namespace AlcoholTest035A.Print {
                         //向文本框内填写Label图形
                         if (c.Text != "" && c.Text != null) {
                             double temp = (c.Height - c.Font.Height) / 2;
-                            DrawStringAt(e.Graphics, c.Text, c.Font, sbBlack, (float)((c.Location.X + temp) / printToPoint), (float)((c.Location.Y + temp) / printToPoint1));
+                            e.Graphics.DrawStringAt(c.Text, c.Font, sbBlack, (float)((c.Location.X + temp) / printToPoint), (float)((c.Location.Y + temp) / printToPoint1));
                         }
                     }
                 }
@@ -212,7 +212,7 @@ namespace AlcoholTest035A.Print {
                     foreach (ListViewItem.ListViewSubItem j in l.Items[i].SubItems) {
                         g.MeasureString(j.Text, c.Font);
                         //填充Value列
-                        DrawStringAt(e.Graphics, j.Text, c.Font, sbBlack,
+                        e.Graphics.DrawStringAt(j.Text, c.Font, sbBlack,
                             (float)((temp + tempX) / printToPoint),
                             (float)((((l.Items[0].Bounds.Height - c.Font.Height) / 2) + tempY) / printToPoint1));
                         temp = temp + l.Columns[v].Width;
@@ -223,13 +223,6 @@ namespace AlcoholTest035A.Print {
             }
         }
 
-        // libgdiplus (Mono) places a string at (x, y) in device units whatever the PageUnit, but it follows the transform
-        private static void DrawStringAt(Graphics g, string text, Font font, Brush brush, float x, float y) {
-            System.Drawing.Drawing2D.GraphicsState state = g.Save();
-            g.TranslateTransform(x, y);
-            g.DrawString(text, font, brush, 0, 0);
-            g.Restore(state);
-        }
 
         private void DrawListViewHead(float tempX, float tempY, Graphics g, SolidBrush sbBlack, Pen p, PrintPageEventArgs e, double printToPoint, double printToPoint1, float itemCount) {
             PictureBox pb = pictureBox1 as PictureBox;
@@ -245,7 +238,7 @@ namespace AlcoholTest035A.Print {
                             (float)((listViewMeasurementResult.Items[0].Bounds.Height) / printToPoint1));
             foreach (ColumnHeader i in listViewMeasurementResult.Columns) {
                 g.MeasureString(i.Text, listViewMeasurementResult.Font);
-                DrawStringAt(e.Graphics, i.Text, listViewMeasurementResult.Font, sbBlack,
+                e.Graphics.DrawStringAt(i.Text, listViewMeasurementResult.Font, sbBlack,
                 (float)((temp + tempX) / printToPoint),
                 (float)((((listViewMeasurementResult.Items[0].Bounds.Height - listViewMeasurementResult.Font.Height) / 2) + tempY) / printToPoint1));
                 temp = temp + i.Width;
@@ -258,11 +251,11 @@ namespace AlcoholTest035A.Print {
             e.Graphics.DrawRectangle(p, (float)(textBoxPrintSignature.Location.X / printToPoint), (float)((textBoxPrintSignature.Location.Y) / printToPoint1),
                            (float)(textBoxPrintSignature.Size.Width / printToPoint), (float)((textBoxPrintSignature.Size.Height) / printToPoint1));
 
-            DrawStringAt(e.Graphics, labelPrintSignature.Text, labelPrintSignature.Font, sbBlack,
+            e.Graphics.DrawStringAt(labelPrintSignature.Text, labelPrintSignature.Font, sbBlack,
             (float)((labelPrintSignature.Bounds.X) / printToPoint),
             (float)((labelPrintSignature.Bounds.Y) / printToPoint1));
 
-            DrawStringAt(e.Graphics, labelPrintRemarks.Text, labelPrintRemarks.Font, sbBlack,
+            e.Graphics.DrawStringAt(labelPrintRemarks.Text, labelPrintRemarks.Font, sbBlack,
             (float)((labelPrintRemarks.Bounds.X) / printToPoint),
             (float)((labelPrintRemarks.Bounds.Y) / printToPoint1));
         }
