@@ -291,7 +291,6 @@ namespace AlcoholTest035A.Controler
                      tmpRecords = iformmainCommon.DeviceInfo.ListAlcohol;
                      var eachCount = tmpRecords.Count > Model.Config.DisplayCount ? Model.Config.DisplayCount : tmpRecords.Count;
                      displayRecords(tmpRecords, 0, eachCount);
-                     UListView.dataGridViewMain.ClearSelection();
                  }));
         }
         private void displayRecords(List<AlcoholPosition> arr, int start, int count)

@@ -260,8 +260,6 @@ namespace AlcoholTest035A.View
             this.dataGridViewMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridViewMain.Location = new System.Drawing.Point(220, 90);
             this.dataGridViewMain.Name = "dataGridViewMain";
-            this.dataGridViewMain.RowHeadersVisible = false;
-            this.dataGridViewMain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewMain.Size = new System.Drawing.Size(720, 410);
             this.dataGridViewMain.TabIndex = 2;
             // 
