@@ -93,19 +93,25 @@ namespace AlcoholTest035A.Tests
         [Fact]
         public void ScrollingToTheBottomAddsTheNextRows()
         {
-            TestUi.FillCard(TestUi.ThreeRecords);
+            TestUi.FillCard("B0000002 A0000002\n" + string.Join("\n", Enumerable.Range(1, 40).Select(n => n + ";2026-12-01 08:30:00;Active;0.100;S;L;T;N;P;1;2;no")));
             using (var form = TestUi.StartMain())
             using (var dialogs = new Dialogs())
             {
-                Config.DisplayCount = 2;
-                var list = ReadAll(form, dialogs, 2);
-                var scroll = typeof(UListViewControler).GetMethod("dataGridViewMain_Scroll", BindingFlags.Instance | BindingFlags.NonPublic);
-                var bottom = list.dataGridViewMain.Rows.Count - list.dataGridViewMain.DisplayedRowCount(false);
+                Config.DisplayCount = 30;
+                var list = ReadAll(form, dialogs, 30);
+                // the mouse wheel, as the grid receives it
+                var wheel = typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic);
+                Action turn = () => wheel.Invoke(list.dataGridViewMain, new object[] { new MouseEventArgs(MouseButtons.None, 0, 10, 10, -120) });
 
-                scroll.Invoke(TestUi.Field<UListViewControler>(form, "listViewControler"),
-                    new object[] { list.dataGridViewMain, new ScrollEventArgs(ScrollEventType.SmallIncrement, 0, bottom, ScrollOrientation.VerticalScroll) });
+                turn();
+                Assert.Equal(30, list.dataGridViewMain.Rows.Count);
 
-                Assert.Equal(new uint[] { 1, 2, 3 }, Counters(list));
+                // to the bottom, and on past the last record
+                for (var n = 0; n < 30; n++)
+                {
+                    turn();
+                }
+                Assert.Equal(Enumerable.Range(1, 40).Select(n => (uint)n), Counters(list));
             }
         }
 

@@ -260,11 +260,17 @@ namespace AlcoholTest035A.Controler
         }
         void dataGridViewMain_Scroll(object sender, ScrollEventArgs e)
         {
+            var first = e.NewValue;
             if (e.ScrollOrientation != ScrollOrientation.VerticalScroll)
             {
-                return;
+                //Mono raises the vertical scroll bar's Scroll as HorizontalScroll, in pixels: the first row shown is read from the grid
+                if (e.NewValue != UListView.dataGridViewMain.VerticalScrollingOffset)
+                {
+                    return;
+                }
+                first = UListView.dataGridViewMain.HitTest(3, UListView.dataGridViewMain.ColumnHeadersHeight + 3).RowIndex;
             }
-            if (e.NewValue + UListView.dataGridViewMain.DisplayedRowCount(false) == UListView.dataGridViewMain.Rows.Count)
+            if (first + UListView.dataGridViewMain.DisplayedRowCount(false) == UListView.dataGridViewMain.Rows.Count)
             {
                 var start = UListView.dataGridViewMain.Rows.Count;
                 if (start >= tmpRecords.Count)
