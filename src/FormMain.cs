@@ -208,7 +208,10 @@ namespace AlcoholTest035A
                 {
                     XmlDocument xmlDoc = new XmlDocument();
                     xmlDoc.XmlResolver = null;
-                    xmlDoc.Load(System.IO.File.Open(languageXml, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read));
+                    using (var languageStream = System.IO.File.Open(languageXml, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read))
+                    {
+                        xmlDoc.Load(languageStream);
+                    }
                     XmlNodeList nodelist = xmlDoc.GetElementsByTagName("Language").Item(0).ChildNodes;
 
                     for (int i = 0; i < nodelist.Count; i++)

@@ -47,6 +47,22 @@ namespace AlcoholTest035A.Tests
                 var saved = Path.Combine(Config.Path, "B0000002", DateTime.Now.ToString("yyyy-MM-dd"));
                 Assert.Equal(4, File.ReadAllLines(Path.Combine(saved, "Record.csv")).Length);
                 Assert.True(File.Exists(Path.Combine(saved, "DCMI", "PAL2.jpg")));
+
+                // many pictures: each is matched and saved before the rows show
+                TestUi.FillCard("B0000002 A0000002\n" + string.Join("\n", Enumerable.Range(1, 300).Select(n => n + ";2026-12-01 08:30:00;Active;0.100;S;L;T;N;P;1;2;yes")));
+                dialogs.Texts.Clear();
+                Config.DisplayCount = 300;
+                list = ReadAll(form, dialogs, 300);
+                Assert.All(list.dataGridViewMain.Rows.Cast<DataGridViewRow>(), row => Assert.Equal(Config.PictureFlagColor, row.Cells[0].Style.BackColor));
+                Assert.Equal(300, Directory.GetFiles(Path.Combine(saved, "DCMI")).Length);
+
+                // the list cannot be saved: it says so
+                File.Delete(Path.Combine(saved, "Record.csv"));
+                Directory.CreateDirectory(Path.Combine(saved, "Record.csv"));
+                dialogs.Texts.Clear();
+                list.buttonAllRecord.PerformClick();
+                TestUi.Pump(() => dialogs.Texts.Count > 0);
+                Assert.Equal(new[] { StrConstant.SaveFileFail }, dialogs.Texts);
             }
         }
 
@@ -161,6 +177,12 @@ namespace AlcoholTest035A.Tests
 
                 Assert.Equal(3u, records.ReadLastOne(card).Counter);
                 Assert.Equal(new uint[] { 1, 2, 3 }, Counters(ReadAll(form, dialogs, 3)));
+
+                // the card has lost its picture folder since it was found
+                Directory.Delete(Path.Combine(TestUi.Card, "DCMI"), true);
+                Assert.False(records.ReadRecords(false, card));
+                Assert.Null(records.ReadLastOne(card));
+                Assert.Equal(0, records.GetRecordCount(card));
             }
         }
 

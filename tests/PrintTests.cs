@@ -81,6 +81,9 @@ namespace AlcoholTest035A.Tests
 
                 var print = new PrintService(null);
                 print.InitData(form.DeviceInfo);
+                // filled again before another print: the calibration row is not repeated
+                print.InitData(form.DeviceInfo);
+                Assert.Single(TestUi.Field<ListView>(print, "listViewCalibrationResults").Items);
                 Assert.Equal(new[] { "AT035", "B0000002", "A0000002", DateTime.Now.ToString("yyyy-MM-dd"), DateTime.Now.AddDays(365).ToString("yyyy-MM-dd"), form.Languages[0], "‰", "0.200", "0.500", "9.000", "0", "0", "3" },
                     Texts(print, "textBoxPrintServiceDeviceType", "textBoxPrintServiceModelSN", "textBoxPrintServiceSensorSN", "textBoxPrintServiceLastCalibration", "textBoxPrintServiceNextCalibration",
                         "textBoxPrintServiceLanguage", "textBoxPrintServiceUnit", "textBoxPrintServiceLedGreen", "textBoxPrintServiceLedYellow", "textBoxPrintServiceLedRed",

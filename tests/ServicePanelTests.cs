@@ -68,6 +68,14 @@ namespace AlcoholTest035A.Tests
                 // job 12: a red box turns back once filled
                 sd.textBoxUserGreen1.Text = "0.3";
                 Assert.Equal(SystemColors.Window, sd.textBoxUserGreen1.BackColor);
+                // only a decimal point is no limit either: marked red, nothing written, the panel usable again
+                sd.textBoxDefaultFlow.Text = "1200";
+                sd.textBoxUserYellow1.Text = ".";
+                Click(sd.buttonDefaultWrite);
+                Assert.Equal(Color.Red, sd.textBoxUserYellow1.BackColor);
+                Assert.EndsWith(StrConstant.DeviceSetInputvalidData + "\r\n", sd.textBoxService.Text);
+                Assert.Equal(before, File.ReadAllBytes(Path.Combine(TestUi.Card, "AlcoVR.dat")));
+                Assert.True(sd.panelButton.Enabled);
                 // job 12: double-click clears the message box
                 Raise(sd.textBoxService, "OnDoubleClick", System.EventArgs.Empty);
                 Assert.Equal("", sd.textBoxService.Text);

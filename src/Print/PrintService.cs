@@ -74,6 +74,7 @@ namespace AlcoholTest035A.Print
         internal bool InitData(Model.DeviceInfo deviceInfo)
         {
             listViewMeasurementResult.Items.Clear();
+            listViewCalibrationResults.Items.Clear();
             textBoxPrintServiceBlowError.Text = deviceInfo.BlowError;
             textBoxPrintServiceCalibrationError.Text = deviceInfo.CalibrationError;
             textBoxPrintServiceDate.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
@@ -132,7 +133,7 @@ namespace AlcoholTest035A.Print
                     PictureBox pictureBox = (PictureBox)control;
                     if (pictureBox.Image != null)
                     {
-                        e.Graphics.DrawImage(pictureBox.Image, new RectangleF((float)(control.Location.X / XPixPerX), (float)(control.Location.Y / YPixPerX), (float)(pictureBox.Width / XPixPerX), (float)(pictureBox.Height / XPixPerX)), new RectangleF(0, 0, pictureBox.Image.Width, pictureBox.Image.Height), GraphicsUnit.Pixel);
+                        e.Graphics.DrawImage(pictureBox.Image, new RectangleF((float)(control.Location.X / XPixPerX), (float)(control.Location.Y / YPixPerX), (float)(pictureBox.Width / XPixPerX), (float)(pictureBox.Height / YPixPerX)), new RectangleF(0, 0, pictureBox.Image.Width, pictureBox.Image.Height), GraphicsUnit.Pixel);
                     }
                 }
                 else if (control.GetType() == typeof(ListView))
@@ -194,8 +195,12 @@ namespace AlcoholTest035A.Print
                         }
 
                     }
+                    g.Dispose();
                 }
             }
+            blackBrush.Dispose();
+            DarkGrayBrush.Dispose();
+            myPen.Dispose();
         }
         internal void ControlsLanguageInit()
         {

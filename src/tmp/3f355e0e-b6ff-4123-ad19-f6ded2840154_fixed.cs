@@ -104,6 +104,8 @@ namespace AlcoholTest035A.Print {
                 }
             }
             printListView(listViewMeasurementResult, e);
+            blackBrush.Dispose();
+            pen.Dispose();
         }
         public void printDocument_BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
         }
@@ -156,7 +158,7 @@ namespace AlcoholTest035A.Print {
                     if (e.MarginBounds.Height - currentY <= 30f) {
                         e.HasMorePages = true;
                         printIndex = index;
-                        return;
+                        break;
                     }
                     e.Graphics.DrawRectangle(pen, (float)(startX / scaleX), (float)(currentY / scaleY), (float)(listView.Items[0].Bounds.Width / scaleX), (float)(listView.Items[0].Bounds.Height / scaleY));
                     int offsetX = 0;
@@ -170,6 +172,9 @@ namespace AlcoholTest035A.Print {
                     currentY += listView.Items[0].Bounds.Height;
                 }
             }
+            measureGraphics.Dispose();
+            blackBrush.Dispose();
+            pen.Dispose();
         }
         private void DrawListViewHead(float tempX, float tempY, System.Drawing.Graphics graphics, System.Drawing.SolidBrush sbBlack, System.Drawing.Pen pen, System.Drawing.Printing.PrintPageEventArgs e, double scaleX, double scaleY, float itemCount) {
             System.Windows.Forms.PictureBox picture = pictureBox1;

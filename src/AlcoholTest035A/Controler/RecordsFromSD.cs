@@ -25,8 +25,8 @@ namespace AlcoholTest035A.Controler
         {
             List<FileInfo> listPicFileinfo = new List<FileInfo>();
 
-            DirectoryInfo dirPic = dif.RootDirectory.GetDirectories("DCMI").First();
-            DirectoryInfo dirAl = dif.RootDirectory.GetDirectories("RECORD").First();
+            DirectoryInfo dirPic = dif.RootDirectory.GetDirectories("DCMI").FirstOrDefault();
+            DirectoryInfo dirAl = dif.RootDirectory.GetDirectories("RECORD").FirstOrDefault();
 
             FileInfo[] di;
             if (dirPic != null && dirAl != null)
@@ -133,26 +133,28 @@ namespace AlcoholTest035A.Controler
                                     });
                                     if (fileItem != null)
                                     {
-                                        Image img = Image.FromFile(fileItem.FullName);
-                                        listPicFileinfo.Remove(fileItem);
-                                        if (saveFlag)
+                                        using (Image img = Image.FromFile(fileItem.FullName))
                                         {
-                                            string tmpPic = string.Format("{0}{1}", picPath, tmpPicName);
-                                            if (File.Exists(tmpPic))//文件已存在
+                                            listPicFileinfo.Remove(fileItem);
+                                            if (saveFlag)
                                             {
-                                                File.Delete(tmpPic);
-                                            }
-                                            img.Save(tmpPic);
+                                                string tmpPic = string.Format("{0}{1}", picPath, tmpPicName);
+                                                if (File.Exists(tmpPic))//文件已存在
+                                                {
+                                                    File.Delete(tmpPic);
+                                                }
+                                                img.Save(tmpPic);
 
-                                            alcPosition.PictureFileFullName = tmpPic;
-                                        }
-                                        else
-                                        {
-                                            //图片所在路径 存储为相对路径不匹配 是一个绝对路径
-                                            alcPosition.PictureFileFullName = fileItem.FullName;
+                                                alcPosition.PictureFileFullName = tmpPic;
+                                            }
+                                            else
+                                            {
+                                                //图片所在路径 存储为相对路径不匹配 是一个绝对路径
+                                                alcPosition.PictureFileFullName = fileItem.FullName;
+                                            }
                                         }
                                     }
-                                }).BeginInvoke(null, null);
+                                }).Invoke();
 #endif
                             }
                         }
@@ -178,7 +180,16 @@ namespace AlcoholTest035A.Controler
                         ProgressBarClear();
                         DispalyData(true);
                         formMainCommmon.ShowFormDownload(false);
-                        ShowMsg(StrConstant.ReadRecordOk);
+                        string msg = StrConstant.ReadRecordOk;
+                        try
+                        {
+                            taskAction.EndInvoke(iax);
+                        }
+                        catch (Exception)
+                        {
+                            msg = StrConstant.SaveFileFail;
+                        }
+                        ShowMsg(msg);
                     };
                 taskAction.BeginInvoke(taskComplete, null);
                 return true;
@@ -197,8 +208,8 @@ namespace AlcoholTest035A.Controler
             AlcoholPosition lastAlc = null;
             List<FileInfo> listPicFileinfo = new List<FileInfo>();
 
-            DirectoryInfo dirPic = dif.RootDirectory.GetDirectories("DCMI").First();
-            DirectoryInfo dirAl = dif.RootDirectory.GetDirectories("RECORD").First();
+            DirectoryInfo dirPic = dif.RootDirectory.GetDirectories("DCMI").FirstOrDefault();
+            DirectoryInfo dirAl = dif.RootDirectory.GetDirectories("RECORD").FirstOrDefault();
             List<FileInfo> files;
             if (dirPic != null && dirAl != null)
             {
@@ -385,7 +396,7 @@ namespace AlcoholTest035A.Controler
         private void WriteConfig<T>(string fullFileName, T id3Tag)
         {
             FileInfo fileInfo = new FileInfo(fullFileName);
-            Stream stream = new FileStream(fullFileName, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+            Stream stream = new FileStream(fullFileName, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
             using (BinaryWriter fileIng = new BinaryWriter(stream))
             {
                 MarshalExtend.WriteMarshal(fileIng, id3Tag);
@@ -430,8 +441,8 @@ namespace AlcoholTest035A.Controler
         /// </summary>
         public int GetRecordCount(DriveInfo dif)
         {
-            DirectoryInfo dirPic = dif.RootDirectory.GetDirectories("DCMI").First();
-            DirectoryInfo dirAl = dif.RootDirectory.GetDirectories("RECORD").First();
+            DirectoryInfo dirPic = dif.RootDirectory.GetDirectories("DCMI").FirstOrDefault();
+            DirectoryInfo dirAl = dif.RootDirectory.GetDirectories("RECORD").FirstOrDefault();
             if (dirPic == null || dirAl == null)
             {
                 return 0;

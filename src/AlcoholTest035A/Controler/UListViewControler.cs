@@ -106,7 +106,14 @@ namespace AlcoholTest035A.Controler
             {
                 new Action(() =>
                 {
-                    tempPrintDocument.Print();
+                    try
+                    {
+                        tempPrintDocument.Print();
+                    }
+                    catch (Exception ex)
+                    {
+                        DisplayMessage(-1, ex.Message);
+                    }
                 }).BeginInvoke(null, null);
             }
         }

@@ -134,6 +134,9 @@ namespace AlcoholTest035A.Print {
             printOtherFalg = false;
             // 打印ListView所有东东
             printListView(listViewMeasurementResult, e);
+            sbBlack.Dispose();
+            sbDarkGray.Dispose();
+            p.Dispose();
         }
         #endregion
 
@@ -202,7 +205,7 @@ namespace AlcoholTest035A.Print {
                     if (e.MarginBounds.Height - tempY <= 30) {
                         printIndex = i;
                         e.HasMorePages = true;
-                        return;
+                        break;
                     }
                     Console.WriteLine(i);
                     e.Graphics.DrawRectangle(p, (float)((tempX) / printToPoint), (float)((tempY) / printToPoint1),
@@ -221,6 +224,10 @@ namespace AlcoholTest035A.Print {
                     tempY += l.Items[0].Bounds.Height;
                 }
             }
+            g.Dispose();
+            sbBlack.Dispose();
+            sbDarkGray.Dispose();
+            p.Dispose();
         }
 
 

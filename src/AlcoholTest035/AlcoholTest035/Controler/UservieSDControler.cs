@@ -317,7 +317,7 @@ namespace AlcoholTest035A.Controler
                     ServiceSD.textBoxDefaultFlow,
                     ServiceSD.textBoxDefaultPassword,
                     ServiceSD.textBoxDefaultServiceInterval
-                    ))
+                    ) || !TextboxFloatCheck(ServiceSD.textBoxUserGreen1, ServiceSD.textBoxUserYellow1))
                 {
                     retstr = StrConstant.DeviceSetInputvalidData;
                 }
@@ -415,7 +415,7 @@ namespace AlcoholTest035A.Controler
                 return;
             }
 
-            if (e.KeyChar < '0' || e.KeyChar > '9' || a.Text.Length > 2)
+            if (e.KeyChar < '0' || e.KeyChar > '9' || a.Text.Length - a.SelectionLength > 2)
             {
                 e.Handled = true;
                 return;
@@ -423,7 +423,7 @@ namespace AlcoholTest035A.Controler
 
             if (e.KeyChar >= '0' && e.KeyChar <= '9')
             {
-                int v = Convert.ToInt32(a.Text + e.KeyChar);
+                int v = Convert.ToInt32(a.Text.Remove(a.SelectionStart, a.SelectionLength) + e.KeyChar);
                 if (v > 365)
                 {
                     e.Handled = true;
@@ -482,6 +482,20 @@ namespace AlcoholTest035A.Controler
             return result;
         }
 
+        private bool TextboxFloatCheck(params TextBox[] tbs)
+        {
+            bool result = true;
+            foreach (var tb in tbs)
+            {
+                if (!float.TryParse(tb.Text, out float value))
+                {
+                    tb.BackColor = System.Drawing.Color.Red;
+                    result = false;
+                }
+            }
+            return result;
+        }
+
         private void textBoxDisplay_DoubleClick(object sender, EventArgs e)
         {
             (sender as TextBox).Clear();
@@ -495,7 +509,7 @@ namespace AlcoholTest035A.Controler
                 return;
             }
 
-            if (tb.Text.Contains(".") && e.KeyChar == '.')//不允许连续小数点
+            if (tb.Text.Remove(tb.SelectionStart, tb.SelectionLength).Contains(".") && e.KeyChar == '.')//不允许连续小数点
             {
                 e.Handled = true;
                 return;
