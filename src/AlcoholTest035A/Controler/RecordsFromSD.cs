@@ -28,7 +28,7 @@ namespace AlcoholTest035A.Controler
             DirectoryInfo dirPic = dif.RootDirectory.GetDirectories("DCMI").FirstOrDefault();
             DirectoryInfo dirAl = dif.RootDirectory.GetDirectories("RECORD").FirstOrDefault();
 
-            FileInfo[] di;
+            FileInfo[] files;
             if (dirPic != null && dirAl != null)
             {
                 //查找目标目录中的图片文件
@@ -41,21 +41,21 @@ namespace AlcoholTest035A.Controler
                     return false;
                 }));
 
-                di = dirAl.GetFiles();
+                files = dirAl.GetFiles();
 
-                ProgressBarSetMax(di.Length);
+                ProgressBarSetMax(files.Length);
 
                 formMainCommmon.ShowFormDownload(true);
 
                 Action taskAction = () =>
                 {
-                    if (di.Count() == 0)
+                    if (files.Count() == 0)
                     {
                         return;
                     }
-                    string newPath = string.Format("{0}", Model.Config.Path);
+                    string newPath = Model.Config.Path;
                     //决定保存路径 以及文件名
-                    string tmpPath = newPath;
+                    string csvPath = newPath;
                     string picPath = newPath;
                     if (saveFlag)//additional operation
                     {
@@ -64,10 +64,10 @@ namespace AlcoholTest035A.Controler
                         {
                             Directory.CreateDirectory(newPath);
                         }
-                        tmpPath = string.Format("{0}{1}", newPath, "Record.csv");
-                        if (File.Exists(tmpPath))//文件已存在
+                        csvPath = string.Format("{0}{1}", newPath, "Record.csv");
+                        if (File.Exists(csvPath))//文件已存在
                         {
-                            File.Delete(tmpPath);
+                            File.Delete(csvPath);
                         }
 
                         //保存照片
@@ -77,17 +77,17 @@ namespace AlcoholTest035A.Controler
                             Directory.CreateDirectory(picPath);
                         }
                         else
-                            if (di.Length != 0)
+                            if (files.Length != 0)
                             {
                                 DeleateAllFile(picPath);
                             }
                     }
                     List<string> list = formMainCommmon.DeviceInfo.ListHeader;
-                    string handem = string.Join(",", list);
+                    string csvText = string.Join(",", list);
 
-                    handem = handem.PadRight(44) + "\r\n";
+                    csvText = csvText.PadRight(44) + "\r\n";
                     int ialcid = 0;//连续的序号
-                    foreach (var file in di)
+                    foreach (var file in files)
                     {
                         try
                         {
@@ -114,7 +114,7 @@ namespace AlcoholTest035A.Controler
                                     continue;
                                 }
                                 //打印数据串 
-                                handem += string.Format("{0}\r\n", alcPosition.ToCSVFile(ialcid++));
+                                csvText += string.Format("{0}\r\n", alcPosition.ToCSVFile(ialcid++));
 
                                 //添加到列表
                                 formMainCommmon.DeviceInfo.ListAlcohol.Add(alcPosition);
@@ -171,7 +171,7 @@ namespace AlcoholTest035A.Controler
                     //存储数据到文件中
                     if (saveFlag)
                     {
-                        File.AppendAllText(tmpPath, handem, Encoding.UTF8);
+                        File.AppendAllText(csvPath, csvText, Encoding.UTF8);
                     }
 
                 };
@@ -383,24 +383,23 @@ namespace AlcoholTest035A.Controler
             }
         }
 
-        private void ReadConfig<T>(string fileFullName, out T t0)
+        private void ReadConfig<T>(string fileFullName, out T config)
         {
-            t0 = default(T);
+            config = default(T);
             FileInfo fileInfo = new FileInfo(fileFullName);
             using (BinaryReader fileReader = new BinaryReader(fileInfo.OpenRead()))
             {
                 fileReader.BaseStream.Seek(-1 * Marshal.SizeOf(typeof(T)), SeekOrigin.End);
-                t0 = MarshalExtend.ReadMarshal<T>(fileReader);
+                config = MarshalExtend.ReadMarshal<T>(fileReader);
             }
         }
-        private void WriteConfig<T>(string fullFileName, T id3Tag)
+        private void WriteConfig<T>(string fullFileName, T config)
         {
-            FileInfo fileInfo = new FileInfo(fullFileName);
             Stream stream = new FileStream(fullFileName, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
-            using (BinaryWriter fileIng = new BinaryWriter(stream))
+            using (BinaryWriter fileWriter = new BinaryWriter(stream))
             {
-                MarshalExtend.WriteMarshal(fileIng, id3Tag);
-                fileIng.Flush();
+                MarshalExtend.WriteMarshal(fileWriter, config);
+                fileWriter.Flush();
                 stream.Seek(0, SeekOrigin.Begin);
                 MarshalExtend.ReadMarshal<T>(new BinaryReader(stream));
             }
@@ -410,7 +409,7 @@ namespace AlcoholTest035A.Controler
         /// </summary>
         public DriveInfo CheckDevice(Type type, params string[] fileNames)
         {
-            var dirInfos =
+            var drives =
                 DriveInfo.GetDrives()
                 .Where(//获取所有的文件夹信息记录
                     di =>
@@ -430,11 +429,11 @@ namespace AlcoholTest035A.Controler
                         return false;
                     })//获取满足规则的path
                 .ToArray();
-            if (dirInfos.Count() <= 0)
+            if (drives.Count() <= 0)
             {
                 return null;
             }
-            return dirInfos.First();
+            return drives.First();
         }
         /// <summary>
         /// 获取记录的数量
