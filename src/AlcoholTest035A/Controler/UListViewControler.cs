@@ -17,7 +17,7 @@ namespace AlcoholTest035A.Controler
         private FormPicture FormPic;
         IFormCommon iformmainCommon;
 
-        RecordsFromSD rps;
+        RecordsFromSD rsd;
         List<AlcoholPosition> tmpRecords;
 
         #region init
@@ -28,7 +28,7 @@ namespace AlcoholTest035A.Controler
             this.UListView.uHistoryQuery1.IFormmain = iformmainCommon;
             this.iformmainCommon = iformmainCommon;
 
-            rps = new RecordsFromSD(iformmainCommon);
+            rsd = new RecordsFromSD(iformmainCommon);
             FormPic = new FormPicture();
 
             this.InitViewControl();
@@ -128,7 +128,7 @@ namespace AlcoholTest035A.Controler
             {
 
             }
-            PrintRecordAll printRecordOne = new PrintRecordAll(imgPrint);
+            PrintRecordAll printRecordAll = new PrintRecordAll(imgPrint);
             DeviceInfo deviceInfo = DeviceInfo.Copy(iformmainCommon.DeviceInfo);
             //选中打印列表
             DataGridView dgv = UListView.dataGridViewMain;
@@ -138,12 +138,12 @@ namespace AlcoholTest035A.Controler
                 UListView.dataGridViewMain.SelectedRows.CopyTo(drs, 0);
                 deviceInfo.ListAlcohol = drs.Select((item)=> (item.Tag as AlcoholPosition)).ToList();
             }
-            printRecordOne.InitData(deviceInfo);
+            printRecordAll.InitData(deviceInfo);
 
             //打印消息框
             PrintDocument tempPrintDocument =
                 new PrintDocument();
-            tempPrintDocument.PrintPage += new PrintPageEventHandler(printRecordOne.printDocument_PrintPage);
+            tempPrintDocument.PrintPage += new PrintPageEventHandler(printRecordAll.printDocument_PrintPage);
             PrintDialog tempPrintDialog =
                 new PrintDialog
                 {
@@ -172,19 +172,18 @@ namespace AlcoholTest035A.Controler
             //禁用一些东西
             iformmainCommon.ControlEnable(false);
             Clear();
-            Clear();
 
             alco_cfg alco_cfg;
             alco_vr alco_vr;
             alco_data al_da;
-            DriveInfo driveInfo = rps.CheckDevice(typeof(Directory), new string[] { "RECORD", "DCMI" });
+            DriveInfo driveInfo = rsd.CheckDevice(typeof(Directory), new string[] { "RECORD", "DCMI" });
             if (driveInfo == null)
             {
                 MessageBox.Show(StrConstant.CanntFindCameraFolder);
             }
             else
             {
-                rps.ReadConfig(driveInfo, out alco_cfg, out alco_vr, out al_da);
+                rsd.ReadConfig(driveInfo, out alco_cfg, out alco_vr, out al_da);
                 if (alco_vr == null || alco_vr.DN == StrConstant.DefDN || string.IsNullOrEmpty(alco_vr.DN))//判断DN是否合法
                 {
                     if (iformmainCommon.ShowMsg(StrConstant.DeviceSNIsDefault, MessageBoxButtons.OKCancel) != DialogResult.Cancel)
@@ -194,7 +193,7 @@ namespace AlcoholTest035A.Controler
                         {
                             iformmainCommon.DeviceInfo.DeviceNum = alco_vr.DN;
                         }
-                        var al = rps.ReadLastOne(driveInfo);
+                        var al = rsd.ReadLastOne(driveInfo);
                         if (al != null)
                         {
                             iformmainCommon.DeviceInfo.ListAlcohol.Add(al);
@@ -220,7 +219,7 @@ namespace AlcoholTest035A.Controler
                         {
                             iformmainCommon.DeviceInfo.Language = iformmainCommon.Languages[alco_vr.LANGUAGE];
                         }
-                        iformmainCommon.DeviceInfo.TotalMeasurement = rps.GetRecordCount(driveInfo).ToString();
+                        iformmainCommon.DeviceInfo.TotalMeasurement = rsd.GetRecordCount(driveInfo).ToString();
                     }
                     if (al_da != null)
                     {
@@ -229,7 +228,7 @@ namespace AlcoholTest035A.Controler
                     SetViewInfo(iformmainCommon.DeviceInfo);
 
                     iformmainCommon.DeviceInfo.ListAlcohol.Clear();
-                    var al = rps.ReadLastOne(driveInfo);
+                    var al = rsd.ReadLastOne(driveInfo);
                     if (al != null)
                     {
                         iformmainCommon.DeviceInfo.ListAlcohol.Add(al);
@@ -335,19 +334,18 @@ namespace AlcoholTest035A.Controler
             //禁用一些东西
             iformmainCommon.ControlEnable(false);
             Clear();
-            Clear();
 
             alco_cfg alco_cfg;
             alco_vr alco_vr;
             alco_data al_da;
-            DriveInfo driveInfo = rps.CheckDevice(typeof(Directory), new string[] { "RECORD", "DCMI" });
+            DriveInfo driveInfo = rsd.CheckDevice(typeof(Directory), new string[] { "RECORD", "DCMI" });
             if (driveInfo == null)
             {
                 MessageBox.Show(StrConstant.CanntFindCameraFolder);
             }
             else
             {
-                rps.ReadConfig(driveInfo, out alco_cfg, out alco_vr, out al_da);
+                rsd.ReadConfig(driveInfo, out alco_cfg, out alco_vr, out al_da);
                 if (alco_vr == null || alco_vr.DN == StrConstant.DefDN || string.IsNullOrEmpty(alco_vr.DN))
                 {
                     if (iformmainCommon.ShowMsg(StrConstant.DeviceSNIsDefault, MessageBoxButtons.OKCancel) != DialogResult.Cancel)
@@ -357,7 +355,7 @@ namespace AlcoholTest035A.Controler
                         {
                             iformmainCommon.DeviceInfo.DeviceNum = alco_vr.DN;
                         }
-                        if (rps.ReadRecords(false, driveInfo) == false)
+                        if (rsd.ReadRecords(false, driveInfo) == false)
                         {
                             iformmainCommon.ShowMsg(StrConstant.CanntFindCameraFolder, MessageBoxButtons.OK);
                         }
@@ -378,7 +376,7 @@ namespace AlcoholTest035A.Controler
                         {
                             iformmainCommon.DeviceInfo.Language = iformmainCommon.Languages[alco_vr.LANGUAGE];
                         }
-                        iformmainCommon.DeviceInfo.TotalMeasurement = rps.GetRecordCount(driveInfo).ToString();
+                        iformmainCommon.DeviceInfo.TotalMeasurement = rsd.GetRecordCount(driveInfo).ToString();
                     }
                     if (al_da != null)
                     {
@@ -386,7 +384,7 @@ namespace AlcoholTest035A.Controler
                     }
                     SetViewInfo(iformmainCommon.DeviceInfo);
 
-                    if (rps.ReadRecords(true, driveInfo) == false)
+                    if (rsd.ReadRecords(true, driveInfo) == false)
                     {
                         iformmainCommon.ShowMsg(StrConstant.CanntFindCameraFolder, MessageBoxButtons.OK);
                     }
