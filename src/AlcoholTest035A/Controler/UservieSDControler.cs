@@ -67,7 +67,7 @@ namespace AlcoholTest035A.Controler
             ServiceSD.textBoxUserGreen1.MouseWheel += TextBoxUser_MouseWheel;
             ServiceSD.textBoxUserYellow1.MouseWheel += TextBoxUser_MouseWheel;
 
-            ServiceSD.textBoxUserGreen1.KeyPress += TextBoxUserDouble_KeyPress; ;
+            ServiceSD.textBoxUserGreen1.KeyPress += TextBoxUserDouble_KeyPress;
             ServiceSD.textBoxUserYellow1.KeyPress += TextBoxUserDouble_KeyPress;
 
             ObjectAddEventEvent(
@@ -385,8 +385,8 @@ namespace AlcoholTest035A.Controler
             alvr.LOCATION = "";//string
             alvr.T_LOCATION = "";//string
             alvr.N_TESTER = "";//string
-            alvr.CALIBRATION_TIME = now.ToString("yy,MM,dd,HH,mm,ss").Split(',').Reverse().ToArray().Select(st => Convert.ToByte(st)).ToArray();//DateTime
-            alvr.NEXT_CALIBRATION_TIME = now.AddDays(365).ToString("yy,MM,dd,HH,mm,ss").Split(',').Reverse().ToArray().Select(st => Convert.ToByte(st)).ToArray();//DateTime 
+            alvr.CALIBRATION_TIME = now.ToString("yy,MM,dd,HH,mm,ss").Split(',').Reverse().Select(st => Convert.ToByte(st)).ToArray();//DateTime
+            alvr.NEXT_CALIBRATION_TIME = now.AddDays(365).ToString("yy,MM,dd,HH,mm,ss").Split(',').Reverse().Select(st => Convert.ToByte(st)).ToArray();//DateTime 
         }  
 
 #region UServieSDControler DigitalLimit  
@@ -394,8 +394,7 @@ namespace AlcoholTest035A.Controler
         //数字输入限制
         private void textBoxDefaultDigitalLimit_KeyPress(object sender, KeyPressEventArgs e)
         {
-            TextBox a = (TextBox)sender;
-            if (e.KeyChar == 8) //为backspace键时,忽略
+            if (e.KeyChar == (char)Keys.Back) //为backspace键时,忽略
             {
                 return;
             }
@@ -409,13 +408,13 @@ namespace AlcoholTest035A.Controler
         //数字输入限制 , 用户测量间隔时间不能大于365天
         private void textBoxDefaultServiceInterval_KeyPress(object sender, KeyPressEventArgs e)
         {
-            TextBox a = (TextBox)sender;
-            if (e.KeyChar == 8) //为backspace键时,忽略
+            TextBox tb = (TextBox)sender;
+            if (e.KeyChar == (char)Keys.Back) //为backspace键时,忽略
             {
                 return;
             }
 
-            if (e.KeyChar < '0' || e.KeyChar > '9' || a.Text.Length - a.SelectionLength > 2)
+            if (e.KeyChar < '0' || e.KeyChar > '9' || tb.Text.Length - tb.SelectionLength > 2)
             {
                 e.Handled = true;
                 return;
@@ -423,7 +422,7 @@ namespace AlcoholTest035A.Controler
 
             if (e.KeyChar >= '0' && e.KeyChar <= '9')
             {
-                int v = Convert.ToInt32(a.Text.Remove(a.SelectionStart, a.SelectionLength) + e.KeyChar);
+                int v = Convert.ToInt32(tb.Text.Remove(tb.SelectionStart, tb.SelectionLength) + e.KeyChar);
                 if (v > 365)
                 {
                     e.Handled = true;
@@ -435,8 +434,7 @@ namespace AlcoholTest035A.Controler
         //数字输入限制
         private void textBoxUserStartLogoSensorNO_KeyPress(object sender, KeyPressEventArgs e)
         {
-            TextBox a = (TextBox)sender;
-            if (e.KeyChar == 8) //为backspace键时,忽略
+            if (e.KeyChar == (char)Keys.Back) //为backspace键时,忽略
             {
                 return;
             }
@@ -504,7 +502,7 @@ namespace AlcoholTest035A.Controler
         private void TextBoxUserDouble_KeyPress(object sender, KeyPressEventArgs e)
         {
             var tb = sender as TextBox;
-            if (e.KeyChar == 8) //为backspace键时,忽略
+            if (e.KeyChar == (char)Keys.Back) //为backspace键时,忽略
             {
                 return;
             }
@@ -579,7 +577,7 @@ namespace AlcoholTest035A.Controler
         {
             var tb = sender as TextBox;
 
-            if (!double.TryParse(tb.Text, out double valuePickul) ||
+            if (!double.TryParse(tb.Text, out double value) ||
                 !double.TryParse(ServiceSD.textBoxUserGreen1.Text, out double valueGreen) ||
                 !double.TryParse(ServiceSD.textBoxUserYellow1.Text, out double valueYellow))
             {
@@ -588,27 +586,27 @@ namespace AlcoholTest035A.Controler
 
             if (tb == ServiceSD.textBoxUserGreen1)
             {
-                if (valuePickul < Config.LevelMin)
+                if (value < Config.LevelMin)
                 {
-                    valuePickul = Config.LevelMin;
+                    value = Config.LevelMin;
                 }
-                if (valuePickul >= valueYellow)
+                if (value >= valueYellow)
                 {
-                    valuePickul = valueYellow - 0.001;
+                    value = valueYellow - 0.001;
                 }
             }
             else if (tb == ServiceSD.textBoxUserYellow1)
             {
-                if (valuePickul > Config.LevelMax)
+                if (value > Config.LevelMax)
                 {
-                    valuePickul = Config.LevelMax;
+                    value = Config.LevelMax;
                 }
-                if (valuePickul <= valueGreen)
+                if (value <= valueGreen)
                 {
-                    valuePickul = valueGreen + 0.001;
+                    value = valueGreen + 0.001;
                 }
             }
-            tb.Text = valuePickul.ToString("f3");
+            tb.Text = value.ToString("f3");
         }
 
         private void AsyncDispalyServiceData(string msg)
@@ -696,8 +694,8 @@ namespace AlcoholTest035A.Controler
 
             vr.SERDAY = uint.Parse(ServiceSD.textBoxDefaultServiceInterval.Text); //校准间隔时间
 
-            vr.CALIBRATION_TIME = now.ToString("yy,MM,dd,HH,mm,ss").Split(',').Reverse().ToArray().Select(st => Convert.ToByte(st)).ToArray();//设置为系统当前时间
-            vr.NEXT_CALIBRATION_TIME = now.AddDays(vr.SERDAY).ToString("yy,MM,dd,HH,mm,ss").Split(',').Reverse().ToArray().Select(st => Convert.ToByte(st)).ToArray();//下次校准日期
+            vr.CALIBRATION_TIME = now.ToString("yy,MM,dd,HH,mm,ss").Split(',').Reverse().Select(st => Convert.ToByte(st)).ToArray();//设置为系统当前时间
+            vr.NEXT_CALIBRATION_TIME = now.AddDays(vr.SERDAY).ToString("yy,MM,dd,HH,mm,ss").Split(',').Reverse().Select(st => Convert.ToByte(st)).ToArray();//下次校准日期
 
             cfg.Yellowv = float.Parse(ServiceSD.textBoxUserYellow1.Text);//输入黄色上限
             cfg.Greenv = float.Parse(ServiceSD.textBoxUserGreen1.Text);//输入绿色上限
