@@ -66,7 +66,6 @@ namespace AlcoholTest035A.Print {
             this.textBoxDeviceType.Text = deviceInfo.ModelName; //机械请设备类型
             this.textBoxStation.Text = deviceInfo.Station;
             this.textBoxLocation.Text = deviceInfo.Location;
-            this.textBoxDeviceType.Text = deviceInfo.ModelName; //机械请设备类型
             this.textBoxSerialNo.Text = deviceInfo.DeviceNum;
             this.textBoxLastCalibration.Text = deviceInfo.LastCalibrationDate;
             this.textBoxFiremWareRev.Text = deviceInfo.SersorNo;
@@ -106,7 +105,7 @@ namespace AlcoholTest035A.Print {
             //打印线
             SolidBrush sbBlack = new SolidBrush(Color.Black);
             SolidBrush sbDarkGray = new SolidBrush(Color.DarkGray);
-            Pen p = new Pen(sbBlack, (float)0.3);
+            Pen p = new Pen(sbBlack, 0.3f);
             //设置单位
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
             if (printOtherFalg) {
@@ -151,7 +150,7 @@ namespace AlcoholTest035A.Print {
             //打印线
             SolidBrush sbBlack = new SolidBrush(Color.Black);
             SolidBrush sbDarkGray = new SolidBrush(Color.DarkGray);
-            Pen p = new Pen(sbBlack, (float)0.3);
+            Pen p = new Pen(sbBlack, 0.3f);
             //设置单位
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
 
@@ -232,10 +231,9 @@ namespace AlcoholTest035A.Print {
 
 
         private void DrawListViewHead(float tempX, float tempY, Graphics g, SolidBrush sbBlack, Pen p, PrintPageEventArgs e, double printToPoint, double printToPoint1, float itemCount) {
-            PictureBox pb = pictureBox1 as PictureBox;
-            if (pb.Image != null) {
-                e.Graphics.DrawImage(pb.Image, new RectangleF((float)((pb.Location.X) / printToPoint), (float)((pb.Location.Y) / printToPoint1),
-            (float)((pb.Width) / printToPoint), (float)((pb.Height) / printToPoint)), new RectangleF(0, 0, pb.Image.Width, pb.Image.Height), GraphicsUnit.Pixel);
+            if (pictureBox1.Image != null) {
+                e.Graphics.DrawImage(pictureBox1.Image, new RectangleF((float)((pictureBox1.Location.X) / printToPoint), (float)((pictureBox1.Location.Y) / printToPoint1),
+            (float)((pictureBox1.Width) / printToPoint), (float)((pictureBox1.Height) / printToPoint)), new RectangleF(0, 0, pictureBox1.Image.Width, pictureBox1.Image.Height), GraphicsUnit.Pixel);
             }
 
             int temp = 0;//第n列

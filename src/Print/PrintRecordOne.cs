@@ -177,9 +177,8 @@ namespace AlcoholTest035A.Print {
             pen.Dispose();
         }
         private void DrawListViewHead(float tempX, float tempY, System.Drawing.Graphics graphics, System.Drawing.SolidBrush sbBlack, System.Drawing.Pen pen, System.Drawing.Printing.PrintPageEventArgs e, double scaleX, double scaleY, float itemCount) {
-            System.Windows.Forms.PictureBox picture = pictureBox1;
-            if (picture.Image != null) {
-                e.Graphics.DrawImage(picture.Image, new System.Drawing.RectangleF((float)(picture.Location.X / scaleX), (float)(picture.Location.Y / scaleY), (float)(picture.Width / scaleX), (float)(picture.Height / scaleY)), new System.Drawing.RectangleF(0f, 0f, picture.Image.Width, picture.Image.Height), System.Drawing.GraphicsUnit.Pixel);
+            if (pictureBox1.Image != null) {
+                e.Graphics.DrawImage(pictureBox1.Image, new System.Drawing.RectangleF((float)(pictureBox1.Location.X / scaleX), (float)(pictureBox1.Location.Y / scaleY), (float)(pictureBox1.Width / scaleX), (float)(pictureBox1.Height / scaleY)), new System.Drawing.RectangleF(0f, 0f, pictureBox1.Image.Width, pictureBox1.Image.Height), System.Drawing.GraphicsUnit.Pixel);
             }
             int offsetX = 0;
             e.Graphics.DrawRectangle(pen, (float)(tempX / scaleX), (float)(tempY / scaleY), (float)(listViewMeasurementResult.Items[0].Bounds.Width / scaleX), (float)(listViewMeasurementResult.Items[0].Bounds.Height / scaleY));

@@ -100,32 +100,32 @@ namespace AlcoholTest035A.Print
             {
                 listViewMeasurementResult.Items.Add(new ListViewItem());
             }
-            ListViewItem itemCalibration = new ListViewItem(1.ToString());
+            ListViewItem itemCalibration = new ListViewItem("1");
             itemCalibration.SubItems.AddRange(new string[] { deviceInfo.LastCalibrationDate, deviceInfo.LastCalibrationTime, deviceInfo.CalibrationResult, "Active Test" });
             listViewCalibrationResults.Items.Add(itemCalibration);
             return true;
         }
         public void printDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            double XPixPerX = 3.6095;
-            double YPixPerX = 3.7878;
+            double XPixPerMm = 3.6095;
+            double YPixPerMm = 3.7878;
             SolidBrush blackBrush = new SolidBrush(Color.Black);
             SolidBrush DarkGrayBrush = new SolidBrush(Color.DarkGray);
-            Pen myPen = new Pen(blackBrush, (float)0.3);
+            Pen myPen = new Pen(blackBrush, 0.3f);
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
             foreach (Control control in PanelPrintMain.Controls)
             {
                 if (control.GetType() == typeof(Label))
                 {
-                    e.Graphics.DrawStringAt(control.Text, control.Font, blackBrush, (float)(control.Location.X / XPixPerX), (float)(control.Location.Y / YPixPerX));
+                    e.Graphics.DrawStringAt(control.Text, control.Font, blackBrush, (float)(control.Location.X / XPixPerMm), (float)(control.Location.Y / YPixPerMm));
                 }
                 else if (control.GetType() == typeof(TextBox))
                 {
-                    e.Graphics.DrawRectangle(myPen, (float)(control.Location.X / XPixPerX), (float)(control.Location.Y / YPixPerX), (float)(control.Width / XPixPerX), (float)(control.Height / YPixPerX));
+                    e.Graphics.DrawRectangle(myPen, (float)(control.Location.X / XPixPerMm), (float)(control.Location.Y / YPixPerMm), (float)(control.Width / XPixPerMm), (float)(control.Height / YPixPerMm));
                     if (control.Text != "" && control.Text != null)
                     {
-                        double h = Convert.ToDouble((control.Height - control.Font.Height) / 2);
-                        e.Graphics.DrawStringAt(control.Text, control.Font, blackBrush, (float)((control.Location.X + h) / XPixPerX), (float)((control.Location.Y + h) / YPixPerX));
+                        double h = (control.Height - control.Font.Height) / 2;
+                        e.Graphics.DrawStringAt(control.Text, control.Font, blackBrush, (float)((control.Location.X + h) / XPixPerMm), (float)((control.Location.Y + h) / YPixPerMm));
                     }
                 }
                 else if (control.GetType() == typeof(PictureBox))
@@ -133,7 +133,7 @@ namespace AlcoholTest035A.Print
                     PictureBox pictureBox = (PictureBox)control;
                     if (pictureBox.Image != null)
                     {
-                        e.Graphics.DrawImage(pictureBox.Image, new RectangleF((float)(control.Location.X / XPixPerX), (float)(control.Location.Y / YPixPerX), (float)(pictureBox.Width / XPixPerX), (float)(pictureBox.Height / YPixPerX)), new RectangleF(0, 0, pictureBox.Image.Width, pictureBox.Image.Height), GraphicsUnit.Pixel);
+                        e.Graphics.DrawImage(pictureBox.Image, new RectangleF((float)(control.Location.X / XPixPerMm), (float)(control.Location.Y / YPixPerMm), (float)(pictureBox.Width / XPixPerMm), (float)(pictureBox.Height / YPixPerMm)), new RectangleF(0, 0, pictureBox.Image.Width, pictureBox.Image.Height), GraphicsUnit.Pixel);
                     }
                 }
                 else if (control.GetType() == typeof(ListView))
@@ -143,18 +143,18 @@ namespace AlcoholTest035A.Print
                     g.PageUnit = GraphicsUnit.Point;
                     if (listView.Items.Count > 0)
                     {
-                        int HeaderY, LineY, TopOffset;
+                        int HeaderY, LineY;
                         HeaderY = listView.Items[0].Bounds.Y - listView.Items[0].Bounds.Height;
-                        e.Graphics.DrawRectangle(myPen, (float)(listView.Location.X / XPixPerX), (float)((listView.Location.Y + HeaderY) / YPixPerX), (float)(listView.Items[0].Bounds.Width / XPixPerX), (float)(listView.Items[0].Bounds.Height / YPixPerX));
+                        e.Graphics.DrawRectangle(myPen, (float)(listView.Location.X / XPixPerMm), (float)((listView.Location.Y + HeaderY) / YPixPerMm), (float)(listView.Items[0].Bounds.Width / XPixPerMm), (float)(listView.Items[0].Bounds.Height / YPixPerMm));
                         LineY = listView.Items[0].Bounds.Height;
                         foreach (ListViewItem item in listView.Items)
                         {
                             //绘制边框
                             e.Graphics.DrawRectangle(myPen
-                                , (float)((listView.Location.X + item.Bounds.X) / XPixPerX)
-                                , (float)((item.Bounds.Y + listView.Location.Y) / YPixPerX)
-                                , (float)(item.Bounds.Width / XPixPerX)
-                                , (float)(item.Bounds.Height / YPixPerX));
+                                , (float)((listView.Location.X + item.Bounds.X) / XPixPerMm)
+                                , (float)((item.Bounds.Y + listView.Location.Y) / YPixPerMm)
+                                , (float)(item.Bounds.Width / XPixPerMm)
+                                , (float)(item.Bounds.Height / YPixPerMm));
 
                             int sumW = 0;
                             int m = 0;
@@ -166,8 +166,8 @@ namespace AlcoholTest035A.Print
                                 e.Graphics.DrawStringAt(subItem.Text,
                                     control.Font,
                                     blackBrush,
-                                    (float)((listView.Location.X + sumW + (listView.Columns[m].Width - strSize.Width) / 2) / XPixPerX),
-                                    (float)((listView.Location.Y + LineY + HeaderY + (listView.Items[0].Bounds.Height - control.Font.Height) / 2) / YPixPerX));
+                                    (float)((listView.Location.X + sumW + (listView.Columns[m].Width - strSize.Width) / 2) / XPixPerMm),
+                                    (float)((listView.Location.Y + LineY + HeaderY + (listView.Items[0].Bounds.Height - control.Font.Height) / 2) / YPixPerMm));
 
                                 sumW += listView.Columns[m].Width;
                                 m += 1;
@@ -182,16 +182,16 @@ namespace AlcoholTest035A.Print
                             e.Graphics.DrawStringAt(columnH.Text,
                                control.Font,
                              blackBrush,
-                              (float)((listView.Location.X + n + (columnH.Width - strSize.Width) / 2) / XPixPerX),
-                              (float)(((listView.Location.Y + HeaderY) + (listView.Items[0].Bounds.Height - control.Font.Height) / 2) / YPixPerX));
+                              (float)((listView.Location.X + n + (columnH.Width - strSize.Width) / 2) / XPixPerMm),
+                              (float)(((listView.Location.Y + HeaderY) + (listView.Items[0].Bounds.Height - control.Font.Height) / 2) / YPixPerMm));
                             n += columnH.Width;
 
                             //绘制表格列头边框
                             e.Graphics.DrawLine(myPen
-                                     , (float)((listView.Location.X + n) / XPixPerX)
-                                     , (float)((listView.Location.Y + HeaderY) / YPixPerX)
-                                     , (float)((listView.Location.X + n) / XPixPerX)
-                                     , (float)((listView.Location.Y + HeaderY + (listView.Items.Count + 1) * listView.Items[0].Bounds.Height) / YPixPerX));
+                                     , (float)((listView.Location.X + n) / XPixPerMm)
+                                     , (float)((listView.Location.Y + HeaderY) / YPixPerMm)
+                                     , (float)((listView.Location.X + n) / XPixPerMm)
+                                     , (float)((listView.Location.Y + HeaderY + (listView.Items.Count + 1) * listView.Items[0].Bounds.Height) / YPixPerMm));
                         }
 
                     }
@@ -212,18 +212,16 @@ namespace AlcoholTest035A.Print
                 }
                 else if (control.GetType() == typeof(ListView))
                 {
-                    foreach (var item in listViewMeasurementResult.Columns)
+                    foreach (ColumnHeader column in listViewMeasurementResult.Columns)
                     {
-                        var column = item as ColumnHeader;
                         if (column.Tag != null && hashTableLanguage.ContainsKey(column.Tag as string))
                         {
                             column.Text = hashTableLanguage[column.Tag as string];
                         }
                     }
 
-                    foreach (var item in listViewCalibrationResults.Columns)
+                    foreach (ColumnHeader column in listViewCalibrationResults.Columns)
                     {
-                        var column = item as ColumnHeader;
                         if (column.Tag != null && hashTableLanguage.ContainsKey(column.Tag as string))
                         {
                             column.Text = hashTableLanguage[column.Tag as string];
