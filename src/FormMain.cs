@@ -204,7 +204,6 @@ namespace AlcoholTest035A
         {
             //获取 本地语言表。[注：key：界面（控件或者系统控件名），value：Dictionary，里面存储界面对应标识的中英文语言]
             {
-                var assembly = Assembly.GetAssembly(this.GetType());
                 {
                     XmlDocument xmlDoc = new XmlDocument();
                     xmlDoc.XmlResolver = null;
