@@ -11,11 +11,11 @@ using Xunit;
 namespace AlcoholTest035A.Tests
 {
     /// <summary>
-    /// The service panel (jobs 8, 9, 10, 12) through FormMain and UservieSDControler on the stand-in card.
+    /// The service panel through FormMain and UservieSDControler on the stand-in card.
     /// </summary>
     public class ServicePanelTests
     {
-        // jobs 8-10
+        // read, write and delete all records
 
         [Theory]
         [InlineData("B0000002", false)]
@@ -65,7 +65,7 @@ namespace AlcoholTest035A.Tests
                 Assert.EndsWith(StrConstant.DeviceSetInputvalidData + "\r\n", sd.textBoxService.Text);
                 Assert.Equal(before, File.ReadAllBytes(Path.Combine(TestUi.Card, "AlcoVR.dat")));
 
-                // job 12: a red box turns back once filled
+                // a red box turns back once filled
                 sd.textBoxUserGreen1.Text = "0.3";
                 Assert.Equal(SystemColors.Window, sd.textBoxUserGreen1.BackColor);
                 // only a decimal point is no limit either: marked red, nothing written, the panel usable again
@@ -76,7 +76,7 @@ namespace AlcoholTest035A.Tests
                 Assert.EndsWith(StrConstant.DeviceSetInputvalidData + "\r\n", sd.textBoxService.Text);
                 Assert.Equal(before, File.ReadAllBytes(Path.Combine(TestUi.Card, "AlcoVR.dat")));
                 Assert.True(sd.panelButton.Enabled);
-                // job 12: double-click clears the message box
+                // double-click clears the message box
                 Raise(sd.textBoxService, "OnDoubleClick", System.EventArgs.Empty);
                 Assert.Equal("", sd.textBoxService.Text);
             }
@@ -192,7 +192,7 @@ namespace AlcoholTest035A.Tests
             }
         }
 
-        // job 12: the input rules
+        // the input rules
 
         [Theory]
         [InlineData("textBoxDefaultBAC", "", '5', false)]
